@@ -1,4 +1,4 @@
-// Empty namespaces: the first commit's files import them from the larger system, but use nothing in them.
+// Empty namespaces of the larger system: the business objects import them, but use nothing in them.
 namespace Constants.AssinaturaDigital { }
 namespace Domain.RegrasDeNegocio { }
 namespace Domain.Util.Validation.FluentValidation { }
